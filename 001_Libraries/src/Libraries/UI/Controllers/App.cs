@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using Microsoft.Extensions.Logging;
+using PbiExplorer.Shared;
+using GaldeVel.ReportModel;
+
+namespace PbiExplorer.UI.Controllers
+{
+    internal class App : IApp
+    {
+        private readonly ILogger _logger = new NullLogger();
+        private Report report;
+
+        public ILogger Logger => _logger;
+        public string? FilePath { get; private set; }
+        public string FileName { get; private set; }
+        public DateTime LastChanged { get; private set; }
+
+        public void OpenFile(string path)
+        {
+            FilePath = path;
+            FileInfo filePath = new FileInfo(path);
+            FileName = filePath.Name;
+            LastChanged = filePath.LastWriteTime;
+            if (new ReportService(null).SafeLoadReport(path, out report))
+            {
+                OnFileLoaded();
+            }
+        }
+
+        public event EventHandler InspectorFileLoaded;
+        public Report? Report => report;
+
+        protected virtual void OnFileLoaded()
+        {
+            InspectorFileLoaded?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace GaldeVel.ReportModel;
+
+public class BookmarkPage
+{
+    public BookmarkPage()
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace GaldeVel.ReportModel;
+
+public class BookmarkVisual
+{
+}

@@ -1,0 +1,11 @@
+using GaldeVel.ReportModel.DataModel;
+
+namespace GaldeVel.ReportModel;
+
+using System.Diagnostics;
+
+[DebuggerDisplay("{Table}.{Name}")]
+public record MeasureReference(string Name, string Table);
+
+[DebuggerDisplay("{ModelElement}")]
+public record DataModelReference(ReportDataModelElementBase ModelElement, bool IsActive);
