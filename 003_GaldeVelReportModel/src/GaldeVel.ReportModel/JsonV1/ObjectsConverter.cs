@@ -102,8 +102,6 @@ public class ObjectsConverter : ReadOnlyJsonConverter {
 
       if (objectProperty.Value.Type == JTokenType.Object && objectPropertyInfo.PropertyType.IsArray) {
         return;
-      } else if (objectProperty.Value.Type == JTokenType.Object) {
-        return;
       }
 
       if (objectPropertyInfo.PropertyType.IsGenericType && (

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using GaldeVel.ReportModel.Json;
 using GaldeVel.ReportModel.DataModel;
+using GaldeVel.ReportModel.Extensions;
 using GaldeVel.ReportModel.Models;
 using GaldeVel.ReportModel.Models.Internal;
 using GaldeVel.ReportModel.Serialization;

@@ -1,0 +1,9 @@
+namespace GaldeVel.ReportModel.Models
+{
+    public class TextboxVisual : SingleVisualWithObjects<TextboxVisualObjects>
+    {
+        public TextboxVisual(ReportElementJsonParts parts, Page parent) : base(parts, parent)
+        {
+        }
+    }
+}
