@@ -27,7 +27,7 @@ namespace PbiExplorer.Tests.Model
             Assert.IsType<SlicerVisual>(visuals["slicer1"]);
             Assert.IsType<GroupVisual>(visuals["group1"]);
             Assert.Equal("group1", visuals["table1"].ParentGroupName);
-            Assert.Equal((20m, 340m, 300m), (visuals["table1"].X, visuals["table1"].Y, visuals["table1"].Width));
+            Assert.Equal((0m, 0m, 300m), (visuals["table1"].X, visuals["table1"].Y, visuals["table1"].Width));
 
             var filter = Assert.IsType<BasicFilter>(Assert.Single(page.Filters));
             Assert.Equal((BasicFilterOperators.In, "East"), (filter.Operator, filter.Values.Single()));

@@ -15,7 +15,7 @@ using GaldeVel.ReportModel.DataModel;
 using GaldeVel.ReportModel.Json;
 using GaldeVel.ReportModel.JsonV1;
 using GaldeVel.ReportModel.Models;
-using GaldeVel.ReportModel.Models.Fill;
+using static GaldeVel.ReportModel.Models.Fill;
 
 namespace PbiExplorer.Shared.Services
 {
@@ -184,7 +184,7 @@ namespace PbiExplorer.Shared.Comparers.Helpers
 {
     internal static class JReportObjectSelectorExtensions
     {
-        public static string GetKeyDescription(this JReportObjectSelector selector, ReportDataModel[] dataModels)
+        public static string GetKeyDescription(this JReportObjectSelector selector, params ReportDataModel[] dataModels)
         {
             if (!string.IsNullOrEmpty(selector.Id))
             {
@@ -218,7 +218,7 @@ namespace PbiExplorer.Shared.Comparers.Helpers
         /// <param name="obj">The object containing the property.</param>
         /// <param name="propertyName">The name of the property.</param>
         /// <returns>The value of the property as a string, or null if the object or property is null.</returns>
-        public static string GetPropertyValue(object obj, string propertyName)
+        public static string GetPropertyValue(this object obj, string propertyName)
         {
             if (obj == null)
                 return null;
@@ -255,7 +255,7 @@ namespace PbiExplorer.Shared.Comparers.Helpers
                         element.ReferenceName.FormatColumnReferenceString();
         }
 
-        public static string GetDataModelReference(string refName, ReportDataModel[] dataModels)
+        public static string GetDataModelReference(this string refName, params ReportDataModel[] dataModels)
         {
             foreach (var dataModel in dataModels)
             {
@@ -319,7 +319,7 @@ namespace PbiExplorer.Shared.Comparers.Helpers
             return string.Join(separator, strings.Where(s => !string.IsNullOrWhiteSpace(s)));
         }
 
-        public static string SplitCamelCase(this string str, bool capitalizeFirstLetter)
+        public static string SplitCamelCase(this string str, bool capitalizeFirstLetter = true)
         {
             if (string.IsNullOrEmpty(str))
             {
@@ -732,6 +732,7 @@ namespace PbiExplorer.Shared.Comparers.Helpers
             ArrayType,
             ScalarType,
             ChoiceType,
+            EnumType,
             ReportObjectType,
             ListType,
             DictionaryType,

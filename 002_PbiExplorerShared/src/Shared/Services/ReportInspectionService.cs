@@ -6,6 +6,7 @@ using GaldeVel.ReportModel;
 using GaldeVel.ReportModel.ComponentModel;
 using GaldeVel.ReportModel.DataModel;
 using GaldeVel.ReportModel.Models;
+using PbiExplorer.Shared.Interfaces;
 
 namespace PbiExplorer.Shared.Services;
 

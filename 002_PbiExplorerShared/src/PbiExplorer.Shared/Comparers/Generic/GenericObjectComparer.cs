@@ -201,7 +201,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
                 var dif = leftObject == null && rightObject == null ? DifferenceTypes.Same :
                     leftObject == null ? DifferenceTypes.Missing :
-                    rightObject == null ? DifferenceTypes.Added : DifferenceTypes.Same;
+                    rightObject == null ? DifferenceTypes.Removed : DifferenceTypes.Same;
 
                 ReportCompareObject node = rootNode.AddChildNode(new ReportCompareObject(leftPropertyType, rightPropertyType, propertyName, $"{childPath}/{propertyName}", leftList, rightList, dif));
 
@@ -232,7 +232,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
                 var dif = leftObject == null && rightObject == null ? DifferenceTypes.Same :
                     leftObject == null ? DifferenceTypes.Missing :
-                    rightObject == null ? DifferenceTypes.Added : DifferenceTypes.Same;
+                    rightObject == null ? DifferenceTypes.Removed : DifferenceTypes.Same;
 
                 ReportCompareObject node = rootNode.AddChildNode(new ReportCompareObject(leftPropertyType, rightPropertyType, propertyName, $"{childPath}/{propertyName}", leftList, rightList, dif));
 
@@ -303,7 +303,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
             var dif = leftObject == null && rightObject == null ? DifferenceTypes.Same :
                 leftObject == null ? DifferenceTypes.Missing :
-                rightObject == null ? DifferenceTypes.Added : DifferenceTypes.Same;
+                rightObject == null ? DifferenceTypes.Removed : DifferenceTypes.Same;
 
             ReportCompareObject node = rootNode.AddChildNode(new ReportCompareObject(dictionaryValuesType, rightType, propertyName, $"{rootNode.Path}/{propertyName}", leftObjectDictionary, rightObjectDictionary, dif));
 
@@ -377,7 +377,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
             var dif = leftObject == null && rightObject == null ? DifferenceTypes.Same :
                 leftObject == null ? DifferenceTypes.Missing :
-                rightObject == null ? DifferenceTypes.Added : DifferenceTypes.Same;
+                rightObject == null ? DifferenceTypes.Removed : DifferenceTypes.Same;
 
             ReportCompareObject node = rootNode.AddChildNode(new ReportCompareObject(listOfType, listOfType, propertyName, $"{rootNode.Path}/{propertyName}", leftObjectList, rightObjectList, dif));
 
@@ -417,7 +417,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
             var dif = leftObject == null && rightObject == null ? DifferenceTypes.Same :
                 leftObject == null ? DifferenceTypes.Missing :
-                rightObject == null ? DifferenceTypes.Added : DifferenceTypes.Same;
+                rightObject == null ? DifferenceTypes.Removed : DifferenceTypes.Same;
 
             ReportCompareObject dictionaryNode = rootNode.AddChildNode(new ReportCompareObject(dictionaryType, dictionaryType, propertyName, $"{rootNode.Path}/{propertyName}", leftDictionary, rightDictionary, dif));
             var keyType = leftDictionary.GetType().GenericTypeArguments[1].Name;
@@ -481,7 +481,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
             var dif = leftObject == null && rightObject == null ? DifferenceTypes.Same :
                     leftObject == null ? DifferenceTypes.Missing :
-                    rightObject == null ? DifferenceTypes.Added : DifferenceTypes.Same;
+                    rightObject == null ? DifferenceTypes.Removed : DifferenceTypes.Same;
 
             ReportCompareObject dictionaryNode = rootNode.AddChildNode(new ReportCompareObject(dictionaryType, dictionaryType, propertyName, $"{rootNode.Path}/{propertyName}", leftDictionary, rightDictionary, dif));
             var keyType = leftDictionary.GetType().GenericTypeArguments[1].Name;
@@ -552,7 +552,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
             var dif = leftValue == null && rightValue == null ? DifferenceTypes.Same :
                 leftValue == null ? DifferenceTypes.Missing :
-                rightValue == null ? DifferenceTypes.Added : DifferenceTypes.Same;
+                rightValue == null ? DifferenceTypes.Removed : DifferenceTypes.Same;
 
             ReportCompareObject complexNode = propertyName == string.Empty ? rootNode : rootNode.AddChildNode(new ReportCompareObject(leftPropertyType, rightPropertyType, propertyName, $"{childPath}/{propertyName}", leftValue, rightValue, dif));
 

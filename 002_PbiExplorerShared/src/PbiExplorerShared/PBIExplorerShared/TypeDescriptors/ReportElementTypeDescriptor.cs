@@ -148,7 +148,7 @@ public class ReportElementTypeDescriptor : ICustomTypeDescriptor
             switch (dp.PropertyType.GetTypeCategory())
             {
                 case TypeExtensions.TypeCategory.ScalarType:
-                    yield return new CustomCategoryPropertyDescriptor(dp, "Basic");
+                    yield return new CustomCategoryPropertyDescriptor(new ValuePropertyDescriptor(dp, component), "Basic");
                     break;
                 case TypeExtensions.TypeCategory.ChoiceType:
                 case TypeExtensions.TypeCategory.EnumType:

@@ -8,9 +8,9 @@ namespace PbiExplorer.Shared.Services
     {
         public static string GetHtml(string bodyHtml, string urlRoot, params string[] scripts)
         {
-            return Resources.Resources.ReportVisualizerTemplate
+            return Resources.ReportVisualizerTemplate
                 .Replace("<body>", "<body oncontextmenu=\"return false;\">")
-                .Replace("%body%", "%body%" + string.Join(string.Empty, scripts.Select(s => Environment.NewLine + "<script>" + Resources.Resources.ResourceManager.GetString(s.Replace("-", "_")) + "</script>")))
+                .Replace("%body%", "%body%" + string.Join(string.Empty, scripts.Select(s => Environment.NewLine + "<script>" + Resources.ResourceManager.GetString(s.Replace("-", "_")) + "</script>")))
                 .Replace("%body%", bodyHtml)
                 .Replace("%urlroot%", urlRoot);
         }

@@ -1,0 +1,8 @@
+namespace PbiExplorer.Entities
+{
+    public enum ComparisonSide
+    {
+        Left,
+        Right
+    }
+}
