@@ -1,5 +1,6 @@
 using PbiExplorer.UI.Services;
 using PbiExplorer.UI.Views;
+using PbiExplorer.UI.Configuration;
 using GaldeVel;
 using GaldeVel.ReportModel;
 using System;

@@ -173,6 +173,9 @@ namespace GaldeVel.ReportModel.Models
 
                 [EnumMember(Value = "triangleRight")]
                 TriangleRight,
+
+                [EnumMember(Value = "plus")]
+                Plus,
             }
 
             public enum ShapeSpeechBubbleTailPosition

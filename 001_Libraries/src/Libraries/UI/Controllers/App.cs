@@ -6,7 +6,7 @@ using GaldeVel.ReportModel;
 
 namespace PbiExplorer.UI.Controllers
 {
-    internal class App : IApp
+    internal class App : IApp, PbiExplorer.Shared.Interfaces.IReportProvider
     {
         private readonly ILogger _logger = new NullLogger();
         private Report report;

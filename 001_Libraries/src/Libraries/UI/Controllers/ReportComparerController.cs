@@ -30,9 +30,9 @@ namespace PbiExplorer.UI.Controllers
 
         public void OpenFileLeft(string fileName)
         {
-            ClearRightOnLeftReopen();
             if (reportService.SafeLoadReport(fileName, out var report))
             {
+                ClearRightOnLeftReopen();
                 LeftReport = report;
                 LeftFileName = fileName;
                 OnPropertyChanged(nameof(LeftFileName));

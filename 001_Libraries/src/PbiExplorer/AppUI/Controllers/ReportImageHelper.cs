@@ -23,7 +23,7 @@ namespace PbiExplorer.UI.Controllers
             { IconShapeType.Reset, "reset" },
             { IconShapeType.Help, "help" },
             { IconShapeType.Information, "information" },
-            { IconShapeType.QnA, "qna" },
+            { IconShapeType.Qna, "qna" },
             { IconShapeType.Bookmarks, "bookmarks" }
         };
         private static Dictionary<ShapeTileShape, string> shapeImages = new Dictionary<ShapeTileShape, string> {
@@ -31,7 +31,7 @@ namespace PbiExplorer.UI.Controllers
             { ShapeTileShape.Line, "line" },
             { ShapeTileShape.Oval, "oval" },
             { ShapeTileShape.Rectangle, "rectangle" },
-            { ShapeTileShape.Triangle, "triangleisoc" },
+            { ShapeTileShape.TriangleIsoc, "triangleisoc" },
             { ShapeTileShape.ArrowChevron, "arrowchevron" },
             { ShapeTileShape.ArrowPentagon, "arrowpentagon" },
             { ShapeTileShape.Heart, "heart" },
@@ -45,7 +45,7 @@ namespace PbiExplorer.UI.Controllers
             { ShapeTileShape.TabCutTopCorners, "tabcuttopcorners" },
             { ShapeTileShape.TabRoundCorner, "tabroundcorner" },
             { ShapeTileShape.TabRoundTopCorners, "tabroundtopcorners" },
-            { ShapeTileShape.TextBox, "speechbubblerectangle" },
+            { ShapeTileShape.SpeechbubbleRectangle, "speechbubblerectangle" },
             { ShapeTileShape.Trapezoid, "trapezoid" },
             { ShapeTileShape.TriangleRight, "triangleright" },
         };
