@@ -18,12 +18,13 @@ namespace PbiExplorer.UI.Controllers
 
         public void OpenFile(string path)
         {
-            FilePath = path;
-            FileInfo filePath = new FileInfo(path);
-            FileName = filePath.Name;
-            LastChanged = filePath.LastWriteTime;
-            if (new ReportService(null).SafeLoadReport(path, out report))
+            if (new ReportService(null).SafeLoadReport(path, out var loaded))
             {
+                FilePath = path;
+                FileInfo filePath = new FileInfo(path);
+                FileName = filePath.Name;
+                LastChanged = filePath.LastWriteTime;
+                report = loaded;
                 OnFileLoaded();
             }
         }
