@@ -21,7 +21,7 @@ using PbiExplorer.UI.Models;
 
 namespace PbiExplorer.UI.Views
 {
-    public partial class ReportInspectorView : XtraUserControl
+    public partial class ReportInspectorView : XtraUserControl, PbiExplorer.Shared.Interfaces.IDataModelProvider
     {
         private readonly SvgImageCollection treeListImages;
 
@@ -113,6 +113,9 @@ namespace PbiExplorer.UI.Views
             await ShowPage(GetOrderedPages().FirstOrDefault(), true);
         }
 
+        /// <summary>The open report's data model, the root of the data model in the tree.</summary>
+        public ReportDataModel DataModel => this.app.Report?.DataModel;
+
         private List<Page> GetOrderedPages() => this.app.Report?.Pages.OrderBy(p => p.Ordinal).ToList() ?? new List<Page>();
 
         private void SetTreeDatasource()
@@ -127,7 +130,7 @@ namespace PbiExplorer.UI.Views
             if (e.Node == this.app && this.inspectionService.ShowAllReportObjects)
             {
                 // Next to the report, the data model it uses
-                children = children.Cast<object>().Append(this.app.Report.DataModel).ToArray();
+                children = children.Cast<object>().Concat(this.inspectionService.GetChildElements(this).Cast<object>()).ToArray();
             }
             e.Children = children;
         }
