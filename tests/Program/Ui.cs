@@ -58,6 +58,8 @@ namespace PbiExplorer.Tests.Program
             }));
             if (!closed.Wait(TimeSpan.FromSeconds(60)))
                 throw new TimeoutException("The window did not close.");
+            // Waits for the UI thread to finish the close that raised FormClosed.
+            marshal.Invoke(new Action(() => { }));
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
@@ -65,7 +67,7 @@ namespace PbiExplorer.Tests.Program
         public static void Run(Func<Form, Task> body) => Run(() => new Form { Width = 1280, Height = 800 }, body);
 
         /// <summary>Lets the message loop run for a while.</summary>
-        public static async Task Pump(int milliseconds = 300)
+        public static async Task Pump(int milliseconds = 600)
         {
             var watch = Stopwatch.StartNew();
             while (watch.ElapsedMilliseconds < milliseconds)
