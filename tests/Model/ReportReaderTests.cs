@@ -60,7 +60,7 @@ namespace PbiExplorer.Tests.Model
         [InlineData("1.5D", LiteralValueType.Double, 1.5)]
         [InlineData("true", LiteralValueType.Bool, true)]
         [InlineData("null", LiteralValueType.Null, null)]
-        public void JsonLiteralValue_ParsesPowerBiLiteralSyntax(string text, LiteralValueType type, object value)
+        public void JsonLiteralValue_ParsesPowerBiLiteralSyntax(string text, LiteralValueType type, object? value)
         {
             var literal = JsonLiteralValue.Parse(text);
 
