@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -33,6 +34,15 @@ namespace PbiExplorer.Tests.Program
             view.Dock = DockStyle.Fill;
             form.Controls.Add(view);
             return view;
+        }
+
+        /// <summary>Whether anything but the back colour is drawn inside the control's border: a name on a tab button.</summary>
+        private static bool DrawsText(Control control)
+        {
+            using var bitmap = new Bitmap(control.Width, control.Height);
+            control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+            return Enumerable.Range(3, control.Width - 6).Any(x => Enumerable.Range(3, control.Height - 6)
+                .Any(y => bitmap.GetPixel(x, y).ToArgb() != control.BackColor.ToArgb()));
         }
 
         private static string BrokenFile()
@@ -119,6 +129,9 @@ namespace PbiExplorer.Tests.Program
                 Assert.Contains("l_ReportSection1_custom1", web.Html);
                 Assert.Contains("r_ReportSection1_pie1", web.Html);
                 Assert.NotEqual(0, Deleted());
+                var tabs = new[] { "customTabButtons1", "customTabButtons2" }.SelectMany(t => Ui.Field<FlowLayoutPanel>(Ui.Field<CustomTabButtons>(view, t), "panel").Controls.Cast<Control>());
+                Assert.Equal(new[] { "Overview", "Overview", "Details" }, tabs.Select(b => b.Text));
+                Assert.All(tabs, b => Assert.True(DrawsText(b), $"{b.Text}: {b.Height} px, no text drawn"));
 
                 web.PostWebMessageFromPage("{\"select\":[\"r_ReportSection1_pie1\"]}");
                 await Ui.Pump();

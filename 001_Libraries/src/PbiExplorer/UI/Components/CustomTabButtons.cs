@@ -53,8 +53,12 @@ namespace PbiExplorer.UI.Components
                 for (int i = 0; i < (value?.Length ?? 0); i++)
                 {
                     int index = i;
-                    var button = new Button
+                    // A radio button in button appearance: Mono draws no text on a plain button under 22 px high.
+                    var button = new RadioButton
                     {
+                        Appearance = Appearance.Button,
+                        AutoCheck = false,
+                        TextAlign = ContentAlignment.MiddleCenter,
                         Text = value[i],
                         Width = TextRenderer.MeasureText(value[i], this.Font).Width + 20,
                         Height = this.panel.ClientSize.Height,
