@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.IO.Packaging;
+using System.Linq;
 using System.Text;
+using Newtonsoft.Json.Linq;
 
 namespace PbiExplorer.Tests
 {
@@ -23,5 +25,20 @@ namespace PbiExplorer.Tests
             }
             return path;
         }
+
+        /// <summary>The layout with pie1's slices East and West filled one by one, each selected by its data.</summary>
+        public static JObject WithSliceColors(string layoutPath, string east, string west)
+        {
+            var layout = JObject.Parse(File.ReadAllText(layoutPath));
+            var pie = layout["sections"][0]["visualContainers"].First(c => ((string)c["config"]).Contains("\"pie1\""));
+            var config = JObject.Parse((string)pie["config"]);
+            config["singleVisual"]["objects"]["dataPoint"] = new JArray(Slice("East", east), Slice("West", west));
+            pie["config"] = config.ToString();
+            return layout;
+        }
+
+        private static JObject Slice(string region, string color) => JObject.Parse(
+            "{ 'properties': { 'fill': { 'solid': { 'color': { 'expr': { 'Literal': { 'Value': \"'" + color + "'\" } } } } } }, 'selector': { 'data': [ { 'scopeId': { 'Comparison': { 'ComparisonKind': 0, " +
+            "'Left': { 'Column': { 'Expression': { 'SourceRef': { 'Entity': 'Sales' } }, 'Property': 'Region' } }, 'Right': { 'Literal': { 'Value': \"'" + region + "'\" } } } } } ] } }");
     }
 }

@@ -54,6 +54,17 @@ namespace PbiExplorer.Tests.Model
             Assert.Equal("myCustomVisual0123", ((SingleVisual)custom).VisualType);
         }
 
+        [Fact]
+        public void LoadReport_DataPointSelectorsDifferByTheirData()
+        {
+            var pie = (PieChartVisual)ReportReader.LoadReport(TestReports.WithSliceColors(TestReports.Original, "#FF0000", "#0000FF")).Pages.Single().Visuals.Single(v => v.Name == "pie1");
+
+            var selectors = pie.Objects.DataPoint.Selectors.ToList();
+
+            Assert.Equal(new[] { "Sales.Region = 'East'", "Sales.Region = 'West'" }, selectors.Select(s => s.ToString()));
+            Assert.False(selectors[0].Equals(selectors[1]));
+        }
+
         [Theory]
         [InlineData("'it''s'", LiteralValueType.String, "it's")]
         [InlineData("12L", LiteralValueType.Integer, 12L)]

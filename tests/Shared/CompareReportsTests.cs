@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using GaldeVel.ReportModel;
+using GaldeVel.ReportModel.Serialization;
 using PbiExplorer.Entities;
 using PbiExplorer.Shared;
 using PbiExplorer.Shared.Services;
@@ -44,6 +45,23 @@ namespace PbiExplorer.Tests.Shared
             var slicer = (ReportCompareObject)nodes[visuals + "slicer1"];
             Assert.Equal((DifferenceTypes.Same, DifferenceTypes.Same), (slicer.Difference, slicer.TreeDifference));
             Assert.Equal(DifferenceTypes.Same, nodes[visuals + "slicer1/Properties/Width"].Difference);
+        }
+
+        [Fact]
+        public void CompareReports_MatchesDataPointFormattingByItsData()
+        {
+            var service = new ReportService(null);
+            var root = service.CompareReports(ReportReader.LoadReport(TestReports.WithSliceColors(TestReports.Original, "#FF0000", "#0000FF")),
+                                              ReportReader.LoadReport(TestReports.WithSliceColors(TestReports.Original, "#FF0000", "#00FF00")));
+
+            var nodes = Flatten(root).ToDictionary(n => n.Path);
+            const string dataPoint = "Report/Pages/ReportSection1/Visuals/pie1/Visual properties/DataPoint";
+
+            Assert.Equal(new[] { "Sales.Region = 'East'", "Sales.Region = 'West'" }, ((ReportCompareObject)nodes[dataPoint]).ChildObjects.Select(c => c.Name));
+            Assert.Equal(DifferenceTypes.Same, nodes[dataPoint + "/Sales.Region = 'East'/Properties/Fill"].Difference);
+            var west = (ReportCompareProperty)nodes[dataPoint + "/Sales.Region = 'West'/Properties/Fill"];
+            Assert.Equal(DifferenceTypes.Modified, west.Difference);
+            Assert.Equal(("Solid, #0000FF", "Solid, #00FF00"), (CompareVisualizer.GetValue(west, ComparisonSide.Left), CompareVisualizer.GetValue(west, ComparisonSide.Right)));
         }
 
         [Fact]

@@ -86,7 +86,7 @@ public class ReportDataModel {
           return hLevel;
         }
       } else {
-        hierarchy = table.Hierarchies.Add(new Hierarchy(hierarchyName, table, referenceName));
+        hierarchy = table.Hierarchies.Add(new Hierarchy(hierarchyName, table));
         return hierarchy.Levels.Add(new HierarchyLevel(levelName, referenceName, hierarchy));
       }
     } else {

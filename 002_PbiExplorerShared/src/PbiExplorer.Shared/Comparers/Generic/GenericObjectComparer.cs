@@ -1,4 +1,5 @@
 using Microsoft.Extensions.Logging;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PbiExplorer.Entities;
 using PbiExplorer.Shared.Comparers.Helpers;
@@ -320,12 +321,12 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
             if (leftNode.Count != 0 || rightNode.Count != 0)
             {
-                var ids = leftNode.UnionBy(rightNode, (k) => (k.Metadata, k.Id, k.Data));
+                var ids = leftNode.UnionBy(rightNode, (k) => (k.Metadata, k.Id, JsonConvert.SerializeObject(k.Data)));
 
                 foreach (var key in ids) // Combination of IDs, we iterate on objects having these ( objects( 'idA', `idB`), ...., objects(idA, idB, idC), ....)
                 {
-                    var leftItem = leftNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && s.Data?.ToString() == key.Data?.ToString());
-                    var rightItem = rightNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && s.Data?.ToString() == key.Data?.ToString());
+                    var leftItem = leftNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == JsonConvert.SerializeObject(key.Data));
+                    var rightItem = rightNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == JsonConvert.SerializeObject(key.Data));
 
                     var leftValue = leftItem != null && leftObjectDictionary != null ? leftObjectDictionary[leftItem] : null;
                     var rightValue = rightItem != null && rightObjectDictionary != null ? rightObjectDictionary[rightItem] : null;

@@ -51,7 +51,7 @@ namespace GaldeVel.ReportModel.JsonV1
             return Id == other.Id &&
                    Metadata == other.Metadata &&
                    HighlightMatching == other.HighlightMatching &&
-                   Data?.ToString() == other.Data?.ToString();
+                   JsonConvert.SerializeObject(Data) == JsonConvert.SerializeObject(other.Data);
         }
 
         public class JDataSelector : JContainerBase
