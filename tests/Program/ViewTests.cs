@@ -90,6 +90,17 @@ namespace PbiExplorer.Tests.Program
         }
 
         [Fact]
+        public void IconPalette_ReadsNamedAndNoneFills()
+        {
+            const string svg = "<svg xmlns=\"http://www.w3.org/2000/svg\" viewBox=\"0 0 32 32\"><style>.Red{fill:red} .None{fill:none}</style></svg>";
+
+            var palette = new SvgStylePalette(new DevExpress.Utils.Svg.SvgImage(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(svg))));
+
+            Assert.Equal(Color.Red.ToArgb(), palette.GetColorByStyleName("Red", "#000000").ToArgb());
+            Assert.Equal(Color.Transparent.ToArgb(), palette.GetColorByStyleName("None", "#000000").ToArgb());
+        }
+
+        [Fact]
         public void Inspector_UnreadableFileSaysSoAndChangesNothing()
         {
             Ui.Run(async form =>

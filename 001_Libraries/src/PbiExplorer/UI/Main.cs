@@ -562,6 +562,7 @@ namespace PbiExplorer.UI
             this.svgImages.Add("shape-trapezoid", ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("svgImages.shape-trapezoid"))));
             this.svgImages.Add("shape-parallelogram", ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("svgImages.shape-parallelogram"))));
             this.svgImages.Add("shape-pill", ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("svgImages.shape-pill"))));
+            this.svgImages.Add("shape-plus", ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("svgImages.shape-plus"))));
             this.svgImages.Add("shape-arrowchevron", ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("svgImages.shape-arrowchevron"))));
             this.svgImages.Add("shape-arrowpentagon", ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("svgImages.shape-arrowpentagon"))));
             this.svgImages.Add("shape-tabroundtopcorners", ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("svgImages.shape-tabroundtopcorners"))));

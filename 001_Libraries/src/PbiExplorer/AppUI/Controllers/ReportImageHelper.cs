@@ -39,7 +39,7 @@ namespace PbiExplorer.UI.Controllers
             { ShapeTileShape.Octagon, "octagon" },
             { ShapeTileShape.Parallelogram, "parallelogram" },
             { ShapeTileShape.Pentagon, "pentagon" },
-            { ShapeTileShape.Plus, "heart" },
+            { ShapeTileShape.Plus, "plus" },
             { ShapeTileShape.RectangleRounded, "rectanglerounded" },
             { ShapeTileShape.TabCutCorner, "tabcutcorner" },
             { ShapeTileShape.TabCutTopCorners, "tabcuttopcorners" },

@@ -49,7 +49,10 @@ namespace PbiExplorer.UI.Components
                 this.selectedTabIndex = 0;
 
                 this.panel.SuspendLayout();
-                this.panel.Controls.Clear();
+                while (this.panel.Controls.Count > 0)
+                {
+                    this.panel.Controls[0].Dispose();
+                }
                 for (int i = 0; i < (value?.Length ?? 0); i++)
                 {
                     int index = i;

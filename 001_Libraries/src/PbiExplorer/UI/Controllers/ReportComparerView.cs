@@ -424,6 +424,7 @@ namespace PbiExplorer.UI.Views
 
             string html = this.controller.GetReportComparisonHtml(selectedPage1, selectedPage2);
             await webView.NavigateToStringAsync(html, false);
+            SelectInWebView(this.selectVisualAfterPageNavigation);
         }
 
         private void TreeList_MouseMove(object sender, MouseEventArgs e)
@@ -564,7 +565,7 @@ namespace PbiExplorer.UI.Views
             {
                 var info = this.treeCompare.ViewInfo.RowsInfo[e.Node];
                 Rectangle res = info.Cells[0].CellValueRect;
-                StringFormat sf = new StringFormat();
+                using StringFormat sf = new StringFormat();
                 sf.FormatFlags = StringFormatFlags.NoWrap;
                 sf.Trimming = StringTrimming.EllipsisCharacter;
 
@@ -629,7 +630,7 @@ namespace PbiExplorer.UI.Views
             }
             else
             {
-                HatchBrush hb3 = new HatchBrush(HatchStyle.ForwardDiagonal, ColorLeftNameChanged, e.Node.IsSelected ? e.Appearance.BackColor : this.treeCompare.BackColor);
+                using HatchBrush hb3 = new HatchBrush(HatchStyle.ForwardDiagonal, ColorLeftNameChanged, e.Node.IsSelected ? e.Appearance.BackColor : this.treeCompare.BackColor);
                 var rect = (e.Column == this.nameColumnLeft) ? new Rectangle(0, e.Bounds.Top, nameColumnLeft.Width, e.Bounds.Height) : e.Bounds;
                 e.Cache.FillRectangle(hb3, rect);
             }
@@ -1036,8 +1037,8 @@ namespace PbiExplorer.UI.Views
 
         private async Task UpdateWebViewHtml()
         {
-            var html = this.controller.GetReportComparisonHtml(this.controller.LeftReport?.Pages.FirstOrDefault(),
-                                                               this.controller.RightReport?.Pages.FirstOrDefault());
+            var html = this.controller.GetReportComparisonHtml(this.controller.LeftReport?.Pages.OrderBy(p => p.Ordinal).FirstOrDefault(),
+                                                               this.controller.RightReport?.Pages.OrderBy(p => p.Ordinal).FirstOrDefault());
 
             await webView.NavigateToStringAsync(html, true);
         }

@@ -97,6 +97,10 @@ internal static class ColorHelpers {
 				var a = (int)(float.Parse(arr[3], CultureInfo.InvariantCulture) * 255);
 				return Color.FromArgb(a, r, g, b);
 			}
+		} else if (cssColor == "none") {
+			return Color.Transparent;
+		} else if (Color.FromName(cssColor).IsKnownColor) {
+			return Color.FromName(cssColor);
 		}
 		throw new FormatException("Not rgb, rgba or hexa color string");
 	}
