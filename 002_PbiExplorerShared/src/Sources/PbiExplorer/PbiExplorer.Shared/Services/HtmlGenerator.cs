@@ -25,7 +25,7 @@ namespace PbiExplorer.Shared.Services
         {
             var @class = WebUtility.HtmlEncode($"reportElement visual {visualClass}".Trim());
             var encodedId = WebUtility.HtmlEncode(id);
-            return FormattableString.Invariant($"<div id=\"{encodedId}\" class=\"{@class}\" style=\"left:{x:f2}px;top:{y:f2}px;width:{width:f2}px;height:{height:f2}px;\">{innerHtml}</div>");
+            return FormattableString.Invariant($"<div id=\"{encodedId}\" class=\"{@class}\" style=\"left:{x:f2}px;top:{y:f2}px;width:{width:f2}px;height:{height:f2}px;z-index:{z:f0};\">{innerHtml}</div>");
         }
 
         public static string GetVisualClass(string visualType)
