@@ -325,8 +325,9 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
                 foreach (var key in ids) // Combination of IDs, we iterate on objects having these ( objects( 'idA', `idB`), ...., objects(idA, idB, idC), ....)
                 {
-                    var leftItem = leftNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == JsonConvert.SerializeObject(key.Data));
-                    var rightItem = rightNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == JsonConvert.SerializeObject(key.Data));
+                    var keyData = JsonConvert.SerializeObject(key.Data);
+                    var leftItem = leftNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == keyData);
+                    var rightItem = rightNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == keyData);
 
                     var leftValue = leftItem != null && leftObjectDictionary != null ? leftObjectDictionary[leftItem] : null;
                     var rightValue = rightItem != null && rightObjectDictionary != null ? rightObjectDictionary[rightItem] : null;
