@@ -3,13 +3,13 @@ namespace GaldeVel.ReportModel.ComponentModel;
 using System;
 
 /// <summary>
-/// Specifies a (JSON) name for a given union-type property.
+/// Gives the (1-based) index of a property among the alternatives of a union-type object.
 /// </summary>
 /// <example>
 /// <code>
-/// [Choice(1, Value = "hitVisObject")]
-/// [Choice(2, Value = "selectorData")]
-/// public Choice&lt;ReportObject&lt;hitVisObject>, ReportObject&lt;selectorData>> Item { get; set; }
+/// [Choice(1)]
+/// [JsonProperty("solid")]
+/// public FillSolid Solid { get; set; }
 /// </code>
 /// </example>
 [AttributeUsage(AttributeTargets.Property, Inherited = false, AllowMultiple = true)]

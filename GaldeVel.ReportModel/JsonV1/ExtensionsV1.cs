@@ -53,8 +53,7 @@ public class FilterConditionValues {
       throw new ArgumentException($"Could not find 'Literal.Value' token.", nameof(token));
     }
 
-    var value = JsonLiteralValue.From(valueToken);
-    return value;
+    return JsonLiteralValue.From(valueToken);
 
   }
 

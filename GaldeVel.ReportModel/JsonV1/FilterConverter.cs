@@ -25,7 +25,7 @@ namespace GaldeVel.ReportModel.JsonV1
 
         private static IRelativeDateFilter ParseRelativeDateFilter(JFilterV1 jFilter)
         {
-            var filter = new RelativeDateFilter(FilterTargetConverter.FromJson(jFilter.Expression))
+            return new RelativeDateFilter(FilterTargetConverter.FromJson(jFilter.Expression))
             {
                 Name = jFilter.Name,
                 DisplaySettings = 
@@ -35,13 +35,11 @@ namespace GaldeVel.ReportModel.JsonV1
                         jFilter.IsLockedInViewMode),
                 IsActive = jFilter.Filter != null
             };
-            
-            return filter;
         }
         
         private static ITopNFilter ParseTopNFilter(JFilterV1 jFilter)
         {
-            var filter = new TopNFilter(FilterTargetConverter.FromJson(jFilter.Expression))
+            return new TopNFilter(FilterTargetConverter.FromJson(jFilter.Expression))
             {
                 Name = jFilter.Name,
                 DisplaySettings = 
@@ -51,13 +49,11 @@ namespace GaldeVel.ReportModel.JsonV1
                         jFilter.IsLockedInViewMode),
                 IsActive = jFilter.Filter != null
             };
-            
-            return filter;
         }
         
         private static IAdvancedFilter ParseAdvancedFilter(JFilterV1 jFilter)
         {
-            var filter = new AdvancedFilter(FilterTargetConverter.FromJson(jFilter.Expression))
+            return new AdvancedFilter(FilterTargetConverter.FromJson(jFilter.Expression))
             {
                 Name = jFilter.Name,
                 DisplaySettings = 
@@ -67,13 +63,11 @@ namespace GaldeVel.ReportModel.JsonV1
                         jFilter.IsLockedInViewMode),
                 IsActive = jFilter.Filter != null
             };
-            
-            return filter;
         }
         
         private static IFilter ParseNotImplementedFilter(JFilterV1 jFilter)
         {
-            var filter = new AdvancedFilter(null)
+            return new AdvancedFilter(null)
             {
                 Name = jFilter.Name,
                 DisplaySettings = 
@@ -83,8 +77,6 @@ namespace GaldeVel.ReportModel.JsonV1
                         jFilter.IsLockedInViewMode),
                 IsActive = jFilter.Filter != null
             };
-
-            return filter;
         }
         
         private static IBasicFilter ParseBasicFilter(JFilterV1 jFilter)

@@ -70,7 +70,7 @@ namespace GaldeVel.ReportModel.JsonV1
     [System.Diagnostics.DebuggerDisplay("{Name}: {TypeOrGroupName}")]
     public class JVisualContainer : JReportElementBase, IVisualContainer
     {
-        public string Name => Config?.SelectToken("$.name")?.Value<string>();
+        public string Name => Config?.SelectToken(VisualConstants.VisualNameQueryPath)?.Value<string>();
 
         public string VisualType => Config?.SelectToken(VisualConstants.VisualTypeQueryPath)?.Value<string>();
         

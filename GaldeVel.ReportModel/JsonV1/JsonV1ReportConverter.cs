@@ -60,8 +60,8 @@ namespace GaldeVel.ReportModel.JsonV1
 
             foreach (var binding in jBindings.Projections)
             {
-                var refId = binding.Key;
-                var refs = binding.Value.Select(p =>
+                var role = binding.Key;
+                var references = binding.Value.Select(p =>
                     {
                         var element = dataModel.FindByName(p.QueryRef);
 
@@ -72,7 +72,7 @@ namespace GaldeVel.ReportModel.JsonV1
                     .IgnoreNull()
                     .ToArray();
                 
-                dataBindings.Add(refId, refs);
+                dataBindings.Add(role, references);
             }
         }
 
@@ -87,10 +87,7 @@ namespace GaldeVel.ReportModel.JsonV1
             {
                 var source = visuals.FirstOrDefault(v => v.Name == relationship.Source);
                 var target = visuals.FirstOrDefault(v => v.Name == relationship.Target);
-                var type = relationship.Type.HasValue
-                    ? Enum.ToObject(typeof(VisualRelationshipType), relationship.Type.Value) as
-                        VisualRelationshipType?
-                    : default;
+                var type = (VisualRelationshipType?)relationship.Type;
 
                 if (source is not null && target is not null && type.HasValue)
                 {

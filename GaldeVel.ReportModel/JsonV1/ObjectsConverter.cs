@@ -18,16 +18,16 @@ public class ObjectsConverter : ReadOnlyJsonConverter {
   public override object ReadJson(JsonReader reader, Type objectType, object? existingValue, JsonSerializer serializer) {
 
     var objectInstance = Activator.CreateInstance(objectType);
-    var objectProperty = serializer.Deserialize<JObject>(reader);
+    var json = serializer.Deserialize<JObject>(reader);
 
-    var vcObjects = objectProperty?["vcObjects"];
-    var objects = (objectProperty?["objects"] as JObject) ?? objectProperty;
+    var vcObjects = json?["vcObjects"];
+    var objects = (json?["objects"] as JObject) ?? json;
 
     var knownObjects = objectType.GetProperties()
       .Where(p => p.GetCustomAttribute<JsonPropertyAttribute>() is not null)
       .ToDictionary(p => p.Name, p => p, StringComparer.InvariantCultureIgnoreCase);
 
-    ConvertObjects(objectType, knownObjects, objects!.Properties(), ref objectInstance);
+    ConvertObjects(objectType, knownObjects, objects!.Properties(), objectInstance);
 
     if (vcObjects is JObject vcObjectsTyped && objectInstance is VisualObjectsBase visualObjects) {
 
@@ -36,9 +36,8 @@ public class ObjectsConverter : ReadOnlyJsonConverter {
         .ToDictionary(p => p.Name, p => p, StringComparer.InvariantCultureIgnoreCase);
 
       visualObjects.CommonObjects = new();
-      object? vcObjectsInstance = visualObjects.CommonObjects;
 
-      ConvertObjects(typeof(CommonObjects), knownVcObjects, vcObjectsTyped.Properties(), ref vcObjectsInstance);
+      ConvertObjects(typeof(CommonObjects), knownVcObjects, vcObjectsTyped.Properties(), visualObjects.CommonObjects);
 
     }
 
@@ -46,9 +45,9 @@ public class ObjectsConverter : ReadOnlyJsonConverter {
 
   }
 
-  private static void ConvertObjects(Type objectType, IDictionary<string, PropertyInfo> knownObjects, IEnumerable<JProperty> objects, ref object? result) {
-    foreach (var p in objects) {
-      var objectName = p.Name;
+  private static void ConvertObjects(Type objectType, IDictionary<string, PropertyInfo> knownObjects, IEnumerable<JProperty> objects, object? result) {
+    foreach (var objectJson in objects) {
+      var objectName = objectJson.Name;
       if (knownObjects.TryGetValue(objectName, out var objectPropertyInfo)) {
 
         if (objectPropertyInfo.PropertyType.GetGenericTypeDefinition() != typeof(ReportObject<>)) {
@@ -57,8 +56,8 @@ public class ObjectsConverter : ReadOnlyJsonConverter {
 
         var objectGenericTypeArgument = objectPropertyInfo.PropertyType.GenericTypeArguments[0];
 
-        if (p.Value is not JArray instancesArray) {
-          throw new InvalidOperationException($"Json array expected. Have: {p.Value.Type}");
+        if (objectJson.Value is not JArray instancesArray) {
+          throw new InvalidOperationException($"Json array expected. Have: {objectJson.Value.Type}");
         }
 
         var reportObjectList = Activator.CreateInstance(objectPropertyInfo.PropertyType) as IReportObject;
@@ -75,8 +74,8 @@ public class ObjectsConverter : ReadOnlyJsonConverter {
 
             foreach (var itemProperty in itemProperties.Properties()) {
 
-              ConvertProperty(knownItemProperties, itemProperty, (objectPropertyInfo, valueInstance) => {
-                objectPropertyInfo.SetValue(itemInstance!, valueInstance);
+              ConvertProperty(knownItemProperties, itemProperty, (itemPropertyInfo, valueInstance) => {
+                itemPropertyInfo.SetValue(itemInstance!, valueInstance);
               });
 
             }
@@ -90,7 +89,7 @@ public class ObjectsConverter : ReadOnlyJsonConverter {
         objectPropertyInfo.SetValue(result, reportObjectList);
 
       } else {
-        Debugger.Log(0, Debugger.DefaultCategory, "Unknown element object: [" + objectType.Name + "] " + p.Name + "\n");
+        Debugger.Log(0, Debugger.DefaultCategory, "Unknown element object: [" + objectType.Name + "] " + objectJson.Name + "\n");
       }
     }
   }
@@ -129,11 +128,11 @@ public class ValueConverter : ReadOnlyJsonConverter {
     var jObject = serializer.Deserialize<JObject>(reader);
     var expr = jObject?["expr"] as JObject;
 
-    if (expr is not JToken exprToken) {
-      throw new NotSupportedException("TODO");
+    if (expr is null) {
+      throw new NotSupportedException("A value without an 'expr' is not supported.");
     }
 
-    var jValue = exprToken.ToObject<JPropertyExpr>();
+    var jValue = expr.ToObject<JPropertyExpr>();
 
     if (jValue?.Literal is not null) {
 
@@ -167,7 +166,7 @@ public class ValueConverter : ReadOnlyJsonConverter {
         }
 
       } else {
-        throw new InvalidOperationException("Literal values must be assigned to properties implementing IValue. Type: " + objectType.FullName);
+        throw new InvalidOperationException("Measure values must be assigned to properties implementing IValue. Type: " + objectType.FullName);
       }
 
     }

@@ -6,7 +6,7 @@ namespace GaldeVel.ReportModel.Models
 {
 
     /// <summary>
-    /// Represents the strongly-typed properties of the 'Visual Container Objects`.
+    /// The formatting objects of a clustered column chart visual.
     /// </summary>
     [JsonConverter(typeof(ObjectsConverter))]
     public class ClusteredColumnChartVisualObjects : VisualObjectsBase
