@@ -44,7 +44,7 @@ public class ReportService : IReportService
         }
         catch (Exception ex)
         {
-            _logger?.LogError(ex, "Error loading report");
+            _logger?.LogError(ex, "Error comparing reports");
             throw;
         }
     }

@@ -18,18 +18,14 @@ namespace PbiExplorer.Shared.Services
                 .OrderByDescending(v => v.Width * v.Height)
                 .Select(v => GetVisualDiv(v)));
 
-            var pageDiv = HtmlGenerator.GetPageDiv(GetId(page), (int)(Math.Round(page.Width.Value, 0)), (int)(Math.Round(page.Height.Value, 0)), visualDivs);
-
-            return pageDiv;
+            return HtmlGenerator.GetPageDiv(GetId(page), (int)(Math.Round(page.Width.Value, 0)), (int)(Math.Round(page.Height.Value, 0)), visualDivs);
         }
 
         public string GetPageHtml(Page page)
         {
             var pageDiv = GetPageDiv(page);
 
-            var html = HtmlGenerator.GetHtml(pageDiv, UrlRoot, "report-inspector");
-
-            return html;
+            return HtmlGenerator.GetHtml(pageDiv, UrlRoot, "report-inspector");
         }
 
 
@@ -63,10 +59,10 @@ namespace PbiExplorer.Shared.Services
 
             if (ShowInteractionsIndicator)
             {
-                var fii = page.GetAllInteractions();
+                var interactions = page.GetAllInteractions();
 
-                var inCount = fii.GetInboundInteractions(visual).Count;
-                var outCount = fii.GetOutboundInteractions(visual).Count;
+                var inCount = interactions.GetInboundInteractions(visual).Count;
+                var outCount = interactions.GetOutboundInteractions(visual).Count;
 
                 if (outCount > 0)
                 {
@@ -92,9 +88,7 @@ namespace PbiExplorer.Shared.Services
                 innerHtml += $"<div class=\"infobox funnel\" title=\"{titleStr}\">{filterEnabledCount}</div>";
             }
 
-            var visualDiv = HtmlGenerator.GetVisualDiv(id, visualClass, x, y, visual.Width!.Value, visual.Height!.Value, z, innerHtml);
-
-            return visualDiv;
+            return HtmlGenerator.GetVisualDiv(id, visualClass, x, y, visual.Width!.Value, visual.Height!.Value, z, innerHtml);
         }
 
         public string GetId(Visual visual)

@@ -111,7 +111,7 @@ public class ReportInspectionService {
                 SingleVisual sv and IObjects
                   => sv.Filters.Any() ? new object[] { sv.Filters, new ObjectsCollection(sv) } : new object[] { new ObjectsCollection(sv) },
                 Visual v
-                  => ((object?)v as GroupVisual) == null
+                  => (v as GroupVisual) == null
                          ? v.Filters.Any() ? new object[] { v.Filters } : null!
                          : v.Page.Visuals.Where(v2 => v2.ParentGroupName == v.Name).ToArray(),
                 ObjectsCollection oc => oc.GetObjects(),
@@ -176,13 +176,13 @@ public class ReportInspectionService {
 
     private record ObjectsCollection(ReportElement Parent) {
         public IList GetObjects() {
-            var oProp = this.Parent.GetType().GetProperty("Objects", BindingFlags.Instance | BindingFlags.Public);
-            if (oProp != null) {
-                var oType = oProp.GetValue(this.Parent);
-                if (oType != null) {
-                    return oType.GetType()
+            var objectsProperty = this.Parent.GetType().GetProperty("Objects", BindingFlags.Instance | BindingFlags.Public);
+            if (objectsProperty != null) {
+                var objects = objectsProperty.GetValue(this.Parent);
+                if (objects != null) {
+                    return objects.GetType()
                                 .GetProperties().ToList()
-                                .Select(p => new ReportElementObject(this.Parent, p.Name, p.GetValue(oType)))
+                                .Select(p => new ReportElementObject(this.Parent, p.Name, p.GetValue(objects)))
                                 .Where(vo => vo.Object != null)
                                 .ToArray();
                 }

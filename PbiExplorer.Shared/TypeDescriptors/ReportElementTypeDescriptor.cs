@@ -84,8 +84,8 @@ public class ReportElementTypeDescriptor : ICustomTypeDescriptor
 
     private static IEnumerable<PropertyDescriptor> GetCustomProperties(Report parentReport, object component, bool showEmpty)
     {
-        var baseDescriptor = TypeDescriptor.GetProperties(component, true);
-        return GetCustomProperties(parentReport, baseDescriptor, component, showEmpty);
+        var baseProperties = TypeDescriptor.GetProperties(component, true);
+        return GetCustomProperties(parentReport, baseProperties, component, showEmpty);
     }
 
     internal static IEnumerable<PropertyDescriptor> GetCustomProperties(Report parentReport, PropertyDescriptorCollection defaultProperties, object component, bool showEmpty)
@@ -211,20 +211,20 @@ internal class ValuePropertyDescriptor : PropertyDescriptor
             return (pd.GetValue(this.component) as Fill).GetString();
         if (typeCategory == TypeExtensions.TypeCategory.ScalarType)
         {
-            if (pd.GetValue(this.component) is not IValue values)
+            if (pd.GetValue(this.component) is not IValue scalar)
                 return null;
-            return values.HasLiteralValue
-                ? values.GetLiteralValue()
-                : $"[{values.Measure?.Name}] (measure reference)";
+            return scalar.HasLiteralValue
+                ? scalar.GetLiteralValue()
+                : $"[{scalar.Measure?.Name}] (measure reference)";
         }
         if (typeCategory == TypeExtensions.TypeCategory.ChoiceType)
         {
             var (_, value) = pd.PropertyType.GetChoiceTypeAndValue(pd.GetValue(this.component));
-            if (value is IValue values)
+            if (value is IValue scalar)
             {
-                return values.HasLiteralValue
-                    ? values.GetLiteralValue()
-                    : $"[{values.Measure?.Name}] (measure reference)";
+                return scalar.HasLiteralValue
+                    ? scalar.GetLiteralValue()
+                    : $"[{scalar.Measure?.Name}] (measure reference)";
             }
 
             return value;
@@ -408,7 +408,7 @@ internal class CustomListObjectConverter : CustomBaseObjectConverter
         }
 
 
-        if (value is not IEnumerable element)
+        if (value is not IEnumerable enumerable)
         {
             return PropertyDescriptorCollection.Empty;
         }
@@ -425,9 +425,9 @@ internal class CustomListObjectConverter : CustomBaseObjectConverter
         else
         {
             var properties =
-                element
+                enumerable
                     .Cast<object>()
-                    .Select((o, i) => new ExpandableCollectionPropertyDescriptor(ParentReport, element, $"[{i}]", ShowEmpty, o))
+                    .Select((o, i) => new ExpandableCollectionPropertyDescriptor(ParentReport, enumerable, $"[{i}]", ShowEmpty, o))
                     .ToArray();
             return new PropertyDescriptorCollection(properties);
         }

@@ -92,12 +92,12 @@ namespace PbiExplorer.Shared.Comparers.Generic
                         CompareListProperty(rootNode, childPath, leftType, rightType, leftObject, rightObject, propertyName, logger);
                         break;
 
-                    // Ordered dictionaries keyed by property name (visuals by id, filters by name or pages by name)
+                    // Dictionaries keyed by name (the data model's tables, columns, hierarchies and levels)
                     case TypeExtensions.TypeCategory.DictionaryType:
                         CompareDictionaryProperty(rootNode, childPath, leftType, rightType, leftObject, rightObject, propertyName, logger);
                         break;
 
-                    // Dictionaries keyed by (name, hidden) tuples
+                    // Dictionaries keyed by (name, schema) tuples
                     case TypeExtensions.TypeCategory.DictionaryTupleType:
                         CompareDictionaryTupleProperty(rootNode, childPath, leftType, rightType, leftObject, rightObject, propertyName, logger);
                         break;
@@ -219,7 +219,6 @@ namespace PbiExplorer.Shared.Comparers.Generic
                 }
 
                 // Process items present on both reports
-                // We are comparing based on the list order if not using INamedElements
                 foreach (var item in leftList.Intersect(rightList).ToList())
                 {
                     Compare(node, null, item.GetType(), item.GetType(), item, item, string.Empty, logger);
@@ -244,9 +243,9 @@ namespace PbiExplorer.Shared.Comparers.Generic
                     var leftItem = leftList.FirstOrDefault(li => li.ModelElement.ReferenceName == item);
                     var rightItem = rightList.FirstOrDefault(li => li.ModelElement.ReferenceName == item);
 
-                    var lt = leftItem?.GetType() ?? rightItem?.GetType() ?? throw new ArgumentNullException(nameof(leftItem));
-                    var rt = rightItem?.GetType() ?? lt;
-                    Compare(node, null, lt, rt, leftItem, rightItem, referenceName, logger);
+                    var leftItemType = leftItem?.GetType() ?? rightItem?.GetType() ?? throw new ArgumentNullException(nameof(leftItem));
+                    var rightItemType = rightItem?.GetType() ?? leftItemType;
+                    Compare(node, null, leftItemType, rightItemType, leftItem, rightItem, referenceName, logger);
                 }
             }
             else
@@ -283,7 +282,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
         private void CompareReportObjectProperty(ReportCompareObject rootNode, string path, Type? leftPropertyType, Type? rightPropertyType, object? leftObject, object? rightObject, string propertyName, ILogger? logger)
         {
-            var (leftDictionaryType, rightDictionaryType, leftFieldInfo, rightFieldInfo, leftDictionary, rightDictionary) = ProcessInternalField(leftObject, rightObject, "_instances");
+            var (_, _, leftFieldInfo, rightFieldInfo, leftDictionary, rightDictionary) = ProcessInternalField(leftObject, rightObject, "_instances");
 
             logger?.LogDebug($"Comparing reportObject property {propertyName} {(leftPropertyType == rightPropertyType ? $"on type {leftPropertyType?.Name}" : $"on types {leftPropertyType?.Name} and {rightPropertyType?.Name}")}");
 
@@ -295,12 +294,12 @@ namespace PbiExplorer.Shared.Comparers.Generic
             var rightObjectDictionary = rightDictionary as IDictionary;
 
             // Process the "All" selector on each object, we know this selector is used when we have no Selection (left or right) and there's at least one object define with idWildcard
-            var leftNodeIdWildcard = leftObjectDictionary?.Keys.Cast<JReportObjectSelector>().Where(sel => sel.IsEmpty).ToList() ?? new List<JReportObjectSelector>();
-            var rightNodeIdWildcard = rightObjectDictionary?.Keys.Cast<JReportObjectSelector>().Where(sel => sel.IsEmpty).ToList() ?? new List<JReportObjectSelector>();
+            var leftEmptySelectors = leftObjectDictionary?.Keys.Cast<JReportObjectSelector>().Where(sel => sel.IsEmpty).ToList() ?? new List<JReportObjectSelector>();
+            var rightEmptySelectors = rightObjectDictionary?.Keys.Cast<JReportObjectSelector>().Where(sel => sel.IsEmpty).ToList() ?? new List<JReportObjectSelector>();
 
             // Process the rest of the id's defined for each node
-            var leftNode = leftObjectDictionary?.Keys.Cast<JReportObjectSelector>().Where(sel => !sel.IsEmpty).ToList() ?? new List<JReportObjectSelector>();
-            var rightNode = rightObjectDictionary?.Keys.Cast<JReportObjectSelector>().Where(sel => !sel.IsEmpty).ToList() ?? new List<JReportObjectSelector>();
+            var leftSelectors = leftObjectDictionary?.Keys.Cast<JReportObjectSelector>().Where(sel => !sel.IsEmpty).ToList() ?? new List<JReportObjectSelector>();
+            var rightSelectors = rightObjectDictionary?.Keys.Cast<JReportObjectSelector>().Where(sel => !sel.IsEmpty).ToList() ?? new List<JReportObjectSelector>();
 
             var dif = leftObject == null && rightObject == null ? DifferenceTypes.Same :
                 leftObject == null ? DifferenceTypes.Missing :
@@ -308,10 +307,10 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
             ReportCompareObject node = rootNode.AddChildNode(new ReportCompareObject(dictionaryValuesType, rightType, propertyName, $"{rootNode.Path}/{propertyName}", leftObjectDictionary, rightObjectDictionary, dif));
 
-            if (leftNodeIdWildcard.Count != 0 || rightNodeIdWildcard.Count != 0)
+            if (leftEmptySelectors.Count != 0 || rightEmptySelectors.Count != 0)
             {
-                var leftItem = leftNodeIdWildcard.FirstOrDefault();
-                var rightItem = rightNodeIdWildcard.FirstOrDefault();
+                var leftItem = leftEmptySelectors.FirstOrDefault();
+                var rightItem = rightEmptySelectors.FirstOrDefault();
 
                 var leftValue = leftItem != null && leftObjectDictionary != null ? leftObjectDictionary[leftItem] : null;
                 var rightValue = rightItem != null && rightObjectDictionary != null ? rightObjectDictionary[rightItem] : null;
@@ -319,15 +318,15 @@ namespace PbiExplorer.Shared.Comparers.Generic
                 Compare(node, null, dictionaryValuesType, rightType, leftValue, rightValue, string.Empty, logger);
             }
 
-            if (leftNode.Count != 0 || rightNode.Count != 0)
+            if (leftSelectors.Count != 0 || rightSelectors.Count != 0)
             {
-                var ids = leftNode.UnionBy(rightNode, (k) => (k.Metadata, k.Id, JsonConvert.SerializeObject(k.Data)));
+                var ids = leftSelectors.UnionBy(rightSelectors, (k) => (k.Metadata, k.Id, JsonConvert.SerializeObject(k.Data)));
 
                 foreach (var key in ids) // Combination of IDs, we iterate on objects having these ( objects( 'idA', `idB`), ...., objects(idA, idB, idC), ....)
                 {
                     var keyData = JsonConvert.SerializeObject(key.Data);
-                    var leftItem = leftNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == keyData);
-                    var rightItem = rightNode.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == keyData);
+                    var leftItem = leftSelectors.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == keyData);
+                    var rightItem = rightSelectors.FirstOrDefault(s => s.Id == key.Id && s.Metadata == key.Metadata && JsonConvert.SerializeObject(s.Data) == keyData);
 
                     var leftValue = leftItem != null && leftObjectDictionary != null ? leftObjectDictionary[leftItem] : null;
                     var rightValue = rightItem != null && rightObjectDictionary != null ? rightObjectDictionary[rightItem] : null;
@@ -341,9 +340,9 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
         private void CompareVisualDataBindingObjectProperty(ReportCompareObject rootNode, string path, Type? leftPropertyType, Type? rightPropertyType, object? leftObject, object? rightObject, string propertyName, ILogger? logger)
         {
-            var (leftDictionaryType, rightDictionaryType, leftFieldInfo, rightFieldInfo, leftDictionary, rightDictionary) = ProcessInternalField(leftObject, rightObject, "_projections");
+            var (_, _, leftFieldInfo, rightFieldInfo, leftDictionary, rightDictionary) = ProcessInternalField(leftObject, rightObject, "_projections");
 
-            logger?.LogDebug($"Comparing reportObject property {propertyName} {(leftPropertyType == rightPropertyType ? $"on type {leftPropertyType?.Name}" : $"on types {leftPropertyType?.Name} and {rightPropertyType?.Name}")}");
+            logger?.LogDebug($"Comparing data bindings property {propertyName} {(leftPropertyType == rightPropertyType ? $"on type {leftPropertyType?.Name}" : $"on types {leftPropertyType?.Name} and {rightPropertyType?.Name}")}");
 
             var leftType = (leftFieldInfo != null ? leftFieldInfo.FieldType : rightFieldInfo?.FieldType);
 
@@ -358,8 +357,8 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
         private void CompareListProperty(ReportCompareObject rootNode, string path, Type? leftPropertyType, Type? rightPropertyType, object? leftObject, object? rightObject, string propertyName, ILogger? logger)
         {
-            (var leftListType, var leftNamedObjectType, var leftValue, var leftObjectList) = leftPropertyType.GetListTypeAndValue(leftObject);
-            (var rightListType, var rightNamedObjectType, var rightValue, var rightObjectList) = rightPropertyType.GetListTypeAndValue(rightObject);
+            (var leftListType, var leftNamedObjectType, var leftElementName, var leftObjectList) = leftPropertyType.GetListTypeAndValue(leftObject);
+            (var rightListType, var rightNamedObjectType, var rightElementName, var rightObjectList) = rightPropertyType.GetListTypeAndValue(rightObject);
 
             if (leftListType != rightListType) throw new NotSupportedException($"We currently do not support comparing a list of type [{leftListType.Name}] with a list of type [{rightListType.Name}]");
 
@@ -370,7 +369,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
             if (!typeof(INamedElement).IsAssignableFrom(inferedType))
                 throw new ArgumentOutOfRangeException(nameof(listOfType), "All classes in Lists must implement INamedElement");
 
-            if (leftValue == null && rightValue == null)
+            if (leftElementName == null && rightElementName == null)
             {
                 throw new ArgumentNullException();
             }
@@ -385,19 +384,19 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
             if (leftObjectList?.Count == 0 && rightObjectList?.Count == 0) return; // Being empty lists are not failing comparision due they are wrongly asigned as the report/visual/page metadata is not accurate
 
-            foreach (var item in leftObjectList.Select(li => (string)li.GetPropertyValue("Name")).Union(rightObjectList.Select(li => (string)li.GetPropertyValue("Name"))).ToList()) // This is needed to have both arrays sorted in the same way. It also manages missing/added items
+            foreach (var item in leftObjectList.Select(li => li.GetPropertyValue("Name")).Union(rightObjectList.Select(li => li.GetPropertyValue("Name"))).ToList()) // This is needed to have both arrays sorted in the same way. It also manages missing/added items
             {
-                var leftItem = leftObjectList.FirstOrDefault(li => (string)li.GetPropertyValue("Name") == item);
-                var rightItem = rightObjectList.FirstOrDefault(li => (string)li.GetPropertyValue("Name") == item);
+                var leftItem = leftObjectList.FirstOrDefault(li => li.GetPropertyValue("Name") == item);
+                var rightItem = rightObjectList.FirstOrDefault(li => li.GetPropertyValue("Name") == item);
 
-                var lt = leftItem?.GetType() ?? rightItem?.GetType() ?? throw new ArgumentNullException(nameof(leftItem));
-                var rt = rightItem?.GetType() ?? lt;
-                Compare(node, null, lt, rt, leftItem, rightItem, item, logger);
+                var leftItemType = leftItem?.GetType() ?? rightItem?.GetType() ?? throw new ArgumentNullException(nameof(leftItem));
+                var rightItemType = rightItem?.GetType() ?? leftItemType;
+                Compare(node, null, leftItemType, rightItemType, leftItem, rightItem, item, logger);
             }
         }
 
         /// <summary>
-        /// Manages comparison for ordered dictionaries (like Visuals, Pages or PaarallelLevels)
+        /// Manages comparison for dictionaries keyed by name (like the data model's tables, columns, hierarchies and levels)
         /// </summary>
         /// <param name="path"></param>
         /// <param name="leftPropertyType"></param>
@@ -422,32 +421,32 @@ namespace PbiExplorer.Shared.Comparers.Generic
                 rightObject == null ? DifferenceTypes.Removed : DifferenceTypes.Same;
 
             ReportCompareObject dictionaryNode = rootNode.AddChildNode(new ReportCompareObject(dictionaryType, dictionaryType, propertyName, $"{rootNode.Path}/{propertyName}", leftDictionary, rightDictionary, dif));
-            var keyType = leftDictionary.GetType().GenericTypeArguments[1].Name;
+            var valueTypeName = leftDictionary.GetType().GenericTypeArguments[1].Name;
             var childPath = path ?? rootNode.Path;
 
-            // Find Pages no longer available
-            logger?.LogDebug($"Finding {keyType}s missing on left side");
+            // Items only on the left side
+            logger?.LogDebug($"Finding {valueTypeName}s only on the left side");
             leftDictionary.Keys.Cast<string>().Where(lp => rightDictionary.Keys.Cast<string>().All(rp => rp != lp)).ToList()
-                .ForEach(obj =>
+                .ForEach(key =>
                 {
-                    var filterLeft = leftDictionary[obj];
-                    var filterType = filterLeft.GetType();
-                    Compare(dictionaryNode, null, filterType, filterType, filterLeft, null, obj, logger);
+                    var leftValue = leftDictionary[key];
+                    var valueType = leftValue.GetType();
+                    Compare(dictionaryNode, null, valueType, valueType, leftValue, null, key, logger);
                 });
 
-            // Find Pages no longer available
-            logger?.LogDebug($"Finding {keyType}s missing on right side");
+            // Items only on the right side
+            logger?.LogDebug($"Finding {valueTypeName}s only on the right side");
             rightDictionary.Keys.Cast<string>().Where(rp => leftDictionary.Keys.Cast<string>().All(lp => lp != rp)).ToList()
-                .ForEach(obj =>
+                .ForEach(key =>
                 {
-                    var filterRight = rightDictionary[obj];
-                    var filterType = filterRight.GetType();
+                    var rightValue = rightDictionary[key];
+                    var valueType = rightValue.GetType();
 
-                    Compare(dictionaryNode, null, filterType, filterType, null, filterRight, obj, logger);
+                    Compare(dictionaryNode, null, valueType, valueType, null, rightValue, key, logger);
                 });
 
             logger?.LogDebug("Looping thru objects present in both reports");
-            leftDictionary.Keys.Cast<string>().Where(rp => rightDictionary.Keys.Cast<string>().Any(lp => lp == rp)).ToList()
+            leftDictionary.Keys.Cast<string>().Where(lp => rightDictionary.Keys.Cast<string>().Any(rp => rp == lp)).ToList()
                 .ForEach(dictionaryKey =>
                 {
                     var leftObject = leftDictionary[dictionaryKey];
@@ -460,8 +459,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
         }
 
         /// <summary>
-        /// Manages comparison for IDictionary objects. So far only PageFilters have this definition as we have changed (in a JSon reinterpretation), the definition of the filters at page level.
-        /// The key works quite different than the int key used for Pages or strings as keys.
+        /// Manages comparison for IDictionary objects keyed by (name, schema) tuples, like a table's measures.
         /// </summary>
         /// <param name="leftPropertyType"></param>
         /// <param name="rightPropertyType"></param>
@@ -477,8 +475,8 @@ namespace PbiExplorer.Shared.Comparers.Generic
 
             var dictionaryType = leftPropertyType;
 
-            var leftDictionary = (IDictionary)(leftObject ?? new Dictionary<(string name, string hidden), dynamic?>());
-            var rightDictionary = (IDictionary)(rightObject ?? new Dictionary<(string name, string hidden), dynamic?>());
+            var leftDictionary = (IDictionary)(leftObject ?? new Dictionary<(string name, string schema), dynamic?>());
+            var rightDictionary = (IDictionary)(rightObject ?? new Dictionary<(string name, string schema), dynamic?>());
 
 
             var dif = leftObject == null && rightObject == null ? DifferenceTypes.Same :
@@ -486,45 +484,45 @@ namespace PbiExplorer.Shared.Comparers.Generic
                     rightObject == null ? DifferenceTypes.Removed : DifferenceTypes.Same;
 
             ReportCompareObject dictionaryNode = rootNode.AddChildNode(new ReportCompareObject(dictionaryType, dictionaryType, propertyName, $"{rootNode.Path}/{propertyName}", leftDictionary, rightDictionary, dif));
-            var keyType = leftDictionary.GetType().GenericTypeArguments[1].Name;
+            var valueTypeName = leftDictionary.GetType().GenericTypeArguments[1].Name;
             var childPath = path ?? rootNode.Path;
 
-            // Find missing items on the left objects
-            logger?.LogDebug($"Finding {keyType}s missing on left side");
-            leftDictionary.Keys.Cast<(string name, string hidden)>()
-                .Where(lp => rightDictionary.Keys.Cast<(string name, string hidden)>().All(rp => rp.name != lp.name || rp.hidden != lp.hidden)).ToList()
-                .ForEach(obj =>
+            // Items only on the left side
+            logger?.LogDebug($"Finding {valueTypeName}s only on the left side");
+            leftDictionary.Keys.Cast<(string name, string schema)>()
+                .Where(lp => rightDictionary.Keys.Cast<(string name, string schema)>().All(rp => rp.name != lp.name || rp.schema != lp.schema)).ToList()
+                .ForEach(key =>
                 {
-                    var filterLeft = leftDictionary[obj];
-                    var filterType = filterLeft.GetType();
+                    var leftValue = leftDictionary[key];
+                    var valueType = leftValue.GetType();
 
-                    var item = obj.name + (string.IsNullOrEmpty(obj.hidden) ? "" : " (" + obj.hidden + ")");
+                    var item = key.name + (string.IsNullOrEmpty(key.schema) ? "" : " (" + key.schema + ")");
 
-                    Compare(dictionaryNode, null, filterType, filterType, filterLeft, null, item, logger);
+                    Compare(dictionaryNode, null, valueType, valueType, leftValue, null, item, logger);
                 });
 
-            // Find Pages no longer available
-            logger?.LogDebug($"Finding {keyType}s missing on right side");
-            rightDictionary.Keys.Cast<(string name, string hidden)>()
-                .Where(rp => leftDictionary.Keys.Cast<(string name, string hidden)>().All(lp => lp.name != rp.name || lp.hidden != rp.hidden)).ToList()
-                .ForEach((obj) =>
+            // Items only on the right side
+            logger?.LogDebug($"Finding {valueTypeName}s only on the right side");
+            rightDictionary.Keys.Cast<(string name, string schema)>()
+                .Where(rp => leftDictionary.Keys.Cast<(string name, string schema)>().All(lp => lp.name != rp.name || lp.schema != rp.schema)).ToList()
+                .ForEach((key) =>
                 {
-                    var filterRight = rightDictionary[obj];
-                    var filterType = filterRight.GetType();
-                    var item = obj.name + (string.IsNullOrEmpty(obj.hidden) ? "" : " (" + obj.hidden + ")");
+                    var rightValue = rightDictionary[key];
+                    var valueType = rightValue.GetType();
+                    var item = key.name + (string.IsNullOrEmpty(key.schema) ? "" : " (" + key.schema + ")");
 
-                    Compare(dictionaryNode, null, filterType, filterType, null, filterRight, item, logger);
+                    Compare(dictionaryNode, null, valueType, valueType, null, rightValue, item, logger);
                 });
 
             logger?.LogDebug("Looping thru objects present in both reports");
-            leftDictionary.Keys.Cast<(string name, string hidden)>().Where(rp => rightDictionary.Keys.Cast<(string name, string hidden)>().Any(lp => (lp.name == rp.name && lp.hidden == rp.hidden))).ToList()
+            leftDictionary.Keys.Cast<(string name, string schema)>().Where(lp => rightDictionary.Keys.Cast<(string name, string schema)>().Any(rp => (rp.name == lp.name && rp.schema == lp.schema))).ToList()
                 .ForEach(dictionaryKey =>
                 {
                     var leftObject = leftDictionary[dictionaryKey];
                     var rightObject = rightDictionary[dictionaryKey];
                     var leftObjectType = leftObject.GetType();
                     var rightObjectType = rightObject.GetType();
-                    var itemName = dictionaryKey.name + (string.IsNullOrEmpty(dictionaryKey.hidden) ? "" : " (" + dictionaryKey.hidden + ")");
+                    var itemName = dictionaryKey.name + (string.IsNullOrEmpty(dictionaryKey.schema) ? "" : " (" + dictionaryKey.schema + ")");
 
                     Compare(dictionaryNode, childPath + "/" + itemName, leftObjectType, rightObjectType, leftObject, rightObject, itemName, logger);
                 });
@@ -561,13 +559,13 @@ namespace PbiExplorer.Shared.Comparers.Generic
             // Checking all properties to see each pair is present
             leftProperties.Select(p => p.Name).Union(rightProperties.Select(p => p.Name)).ToList().ForEach(prop =>
             {
-                var (leftProp, leftPropValue) = leftPropertyType.GetComplexTypeAndValue(leftValue, prop);
-                var (rightProp, rightPropValue) = rightPropertyType.GetComplexTypeAndValue(rightValue, prop);
+                var (leftPropType, leftPropValue) = leftPropertyType.GetComplexTypeAndValue(leftValue, prop);
+                var (rightPropType, rightPropValue) = rightPropertyType.GetComplexTypeAndValue(rightValue, prop);
 
                 leftPropertyType ??= rightPropertyType ?? throw new ArgumentNullException();
                 rightPropertyType ??= leftPropertyType;
 
-                Compare(complexNode, null, leftProp, rightProp, leftPropValue, rightPropValue, prop, logger);
+                Compare(complexNode, null, leftPropType, rightPropType, leftPropValue, rightPropValue, prop, logger);
             });
         }
         #endregion
@@ -591,23 +589,22 @@ namespace PbiExplorer.Shared.Comparers.Generic
         }
 
         /// <summary>
-        /// Retrieves a property type and value having left and right objects and the property name to process.
-        /// The property type is defined having into account the property definition first and the object property type if no declared type is found
+        /// Retrieves the owner types, the field and the value of a non-public instance field on left and right objects.
         /// </summary>
         /// <param name="leftObject">Left object to process</param>
         /// <param name="rightObject">Right object to process</param>
-        /// <param name="propertyName">Property name to process</param>
+        /// <param name="fieldName">Field name to process</param>
         /// <returns></returns>
-        private (Type leftType, Type rightType, FieldInfo? leftField, FieldInfo? rightField, object? leftObjectValue, object? rightObjectValue) ProcessInternalField<TLeft, TRight>(TLeft leftObject, TRight rightObject, string propertyName)
+        private (Type leftType, Type rightType, FieldInfo? leftField, FieldInfo? rightField, object? leftObjectValue, object? rightObjectValue) ProcessInternalField<TLeft, TRight>(TLeft leftObject, TRight rightObject, string fieldName)
         {
-            var (leftPropertyType, leftProperty, leftObjectValue) = ((object?)leftObject).GetInternalFieldTypeAndValue(propertyName);
-            var (rightPropertyType, rightProperty, rightObjectValue) = ((object?)rightObject).GetInternalFieldTypeAndValue(propertyName);
+            var (leftOwnerType, leftField, leftObjectValue) = leftObject.GetInternalFieldTypeAndValue(fieldName);
+            var (rightOwnerType, rightField, rightObjectValue) = rightObject.GetInternalFieldTypeAndValue(fieldName);
 
-            return (leftPropertyType, rightPropertyType, leftProperty, rightProperty, leftObjectValue, rightObjectValue);
+            return (leftOwnerType, rightOwnerType, leftField, rightField, leftObjectValue, rightObjectValue);
         }
         #endregion
 
-        #region WIP and tests, to polish into solid logic
+        #region Property display names
 
         /// <summary>
         /// Maps internal property names to display names and picks the node the property is added to
@@ -627,7 +624,7 @@ namespace PbiExplorer.Shared.Comparers.Generic
                 if (rootNode.Parent != null) effectiveRootNode = rootNode.Parent;
             }
 
-            // Mapping Objects element to "General properties" on visuals only
+            // Mapping Objects element to "<type> properties" ("Visual properties" on visuals, "Filter properties" on filters)
             if (propertyName == "Objects")
             {
                 propertyName = rootNode.ObjectType + " properties";

@@ -66,7 +66,7 @@ namespace PbiExplorer.Shared.Comparers.Helpers
         /// Format a literal color value as a string.
         /// </summary>
         /// <param name="value">The (literal) color value.</param>
-        /// <remarks>The string value is always formatted as a literal string value.</remarks>
+        /// <remarks>A measure reference is shown as its name in brackets.</remarks>
         private static string GetString(StringValue value)
         {
             // Format as: #01abEF
@@ -216,15 +216,15 @@ namespace PbiExplorer.Shared.Comparers.Helpers
             if (input.Length != input.Replace(".", string.Empty).Length + 1) // is not a column reference
                 return input;
 
-            string[] inputReversed = input.Split('.');
+            string[] parts = input.Split('.');
 
-            if (inputReversed[0].Contains(" "))
+            if (parts[0].Contains(" "))
             {
-                return $"'{inputReversed[0]}'[{inputReversed[1]}]";
+                return $"'{parts[0]}'[{parts[1]}]";
             }
             else
             {
-                return inputReversed[0] + "[" + inputReversed[1] + "]";
+                return parts[0] + "[" + parts[1] + "]";
             }
         }
 
@@ -236,9 +236,9 @@ namespace PbiExplorer.Shared.Comparers.Helpers
             if (input.Length != input.Replace(".", string.Empty).Length + 1) // is not a measure reference
                 return "[" + input + "]";
 
-            string[] inputReversed = input.Split('.');
+            string[] parts = input.Split('.');
 
-            return "[" + inputReversed[1] + "]";
+            return "[" + parts[1] + "]";
         }
     }
 }
@@ -502,18 +502,17 @@ namespace PbiExplorer.Shared.Comparers.Helpers
                 throw new ArgumentNullException(nameof(listType));
             }
 
-            Type type = listType;
             Type elementType = listType.GetGenericArguments()[0];
             string elementName = elementType.Name;
 
             if (listValue == null)
             {
-                return (type, elementType, elementName, new List<object>());
+                return (listType, elementType, elementName, new List<object>());
             }
 
             List<object> values = ((IEnumerable)listValue).Cast<object>().ToList();
 
-            return (type, elementType, elementName, values);
+            return (listType, elementType, elementName, values);
         }
 
         /// <summary>
@@ -555,20 +554,20 @@ namespace PbiExplorer.Shared.Comparers.Helpers
         /// Gets the type, field information, and value of a private field in an object.
         /// </summary>
         /// <param name="value">The object.</param>
-        /// <param name="propertyName">The name of the field.</param>
+        /// <param name="fieldName">The name of the field.</param>
         /// <returns>A tuple containing the type, field information, and value of the private field.</returns>
-        internal static (Type Type, FieldInfo FieldInfo, object Value) GetInternalFieldTypeAndValue(this object value, string propertyName)
+        internal static (Type Type, FieldInfo FieldInfo, object Value) GetInternalFieldTypeAndValue(this object value, string fieldName)
         {
-            if (value == null || string.IsNullOrEmpty(propertyName))
+            if (value == null || string.IsNullOrEmpty(fieldName))
             {
                 return (null, null, null);
             }
 
             Type type = value.GetType();
-            FieldInfo fieldInfo = type.GetField(propertyName, BindingFlags.Instance | BindingFlags.NonPublic);
-            object propertyValue = fieldInfo?.GetValue(value);
+            FieldInfo fieldInfo = type.GetField(fieldName, BindingFlags.Instance | BindingFlags.NonPublic);
+            object fieldValue = fieldInfo?.GetValue(value);
 
-            return (type, fieldInfo, propertyValue);
+            return (type, fieldInfo, fieldValue);
         }
 
         /// <summary>
