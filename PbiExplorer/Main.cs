@@ -64,7 +64,7 @@ namespace PbiExplorer.UI
                 return;
             
             SharedResources.SvgImageList = this.svgImages;
-            this.AcrylicAccentTintOpacity = (byte)255;
+            this.AcrylicAccentTintOpacity = 255;
 
             this.app = new App();
             this.app.InspectorFileLoaded += this.AppInspectorFileLoaded;

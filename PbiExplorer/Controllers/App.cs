@@ -21,9 +21,9 @@ namespace PbiExplorer.UI.Controllers
             if (new ReportService(null).SafeLoadReport(path, out var loaded))
             {
                 FilePath = path;
-                FileInfo filePath = new FileInfo(path);
-                FileName = filePath.Name;
-                LastChanged = filePath.LastWriteTime;
+                FileInfo fileInfo = new FileInfo(path);
+                FileName = fileInfo.Name;
+                LastChanged = fileInfo.LastWriteTime;
                 report = loaded;
                 OnFileLoaded();
             }

@@ -93,16 +93,16 @@ namespace PbiExplorer.UI.Controllers
                     string.Empty)
                 : rightHtmlGenerator.GetPageDiv(rightPage);
 
-            var bodycontents =
+            var bodyHtml =
                 $@"<div id=""compareLeft"" class=""syncscroll comparePage"">{leftHtmlDiv}</div>
 <div id=""compareRight"" class=""syncscroll comparePage"">{rightHtmlDiv}</div>";
 
-            var bodyAttributes = new[]
+            var scripts = new[]
             {
                 "report-inspector", "report-comparer"
             };
 
-            return HtmlGenerator.GetHtml(bodycontents, "https://reportviewer.example", bodyAttributes);
+            return HtmlGenerator.GetHtml(bodyHtml, "https://reportviewer.example", scripts);
         }
 
         private void PerformComparison()

@@ -183,8 +183,8 @@ namespace PbiExplorer.UI.Views
 
         private void WebView_WebMessageReceived(object sender, CoreWebView2WebMessageReceivedEventArgs e)
         {
-            var report = JsonHelper.Deserialize<WebViewReportInteraction>(e.WebMessageAsJson);
-            if (report?.Select == null || report.Select.Count == 0)
+            var interaction = JsonHelper.Deserialize<WebViewReportInteraction>(e.WebMessageAsJson);
+            if (interaction?.Select == null || interaction.Select.Count == 0)
             {
                 return;
             }
@@ -198,14 +198,14 @@ namespace PbiExplorer.UI.Views
             {
                 this.suspendTreeCompareToWebViewUpdate = true;
 
-                string[] split = report.Select[0].Split('_');
-                if (split.Length != 3)
+                string[] idParts = interaction.Select[0].Split('_');
+                if (idParts.Length != 3)
                 {
                     return;
                 }
 
-                var pageId = split[1];
-                var visualId = split[2];
+                var pageId = idParts[1];
+                var visualId = idParts[2];
                 var treePath = new List<ReportCompareBase>();
                 treePath.Add(cmp);
                 var pages = cmp.ChildObjects.OfType<ReportCompareObject>().FirstOrDefault(r => (r.Path == "Report/Pages"));
@@ -381,8 +381,7 @@ namespace PbiExplorer.UI.Views
                                   }
             };
 
-            var visualSelectJson = JsonHelper.Serialize(visualSelect);
-            webView.CoreWebView2.PostWebMessageAsJson(visualSelectJson);
+            webView.CoreWebView2.PostWebMessageAsJson(JsonHelper.Serialize(visualSelect));
         }
 
         private async void CustomTabButtons2_SelectedTabIndexChanged(object sender, EventArgs e)
@@ -584,10 +583,10 @@ namespace PbiExplorer.UI.Views
                         (e.CellValue).ToString(),
                         new Rectangle(e.Bounds.Left + res.Left + 2, res.Top + 2, e.Bounds.Width - res.Left - 2, e.Bounds.Height), sf);
                 }
-                var nodeParent = this.treeCompare.GetDataRecordByNode(e.Node) as ReportCompareBase;
-                if (nodeParent != default)
+                var nodeRecord = this.treeCompare.GetDataRecordByNode(e.Node) as ReportCompareBase;
+                if (nodeRecord != default)
                 {
-                    var image = ReportImageHelper.GetImage(nodeParent, ComparisonSide.Right, e.Node.Expanded);
+                    var image = ReportImageHelper.GetImage(nodeRecord, ComparisonSide.Right, e.Node.Expanded);
                     var svgImage = this.treeListImages[image];
                     Rectangle imageBounds = new Rectangle(e.Bounds.Left + info.StateImageBounds.Left, info.StateImageBounds.Top, info.StateImageBounds.Width, info.StateImageBounds.Height);
                     if (svgImage != default)
@@ -630,9 +629,9 @@ namespace PbiExplorer.UI.Views
             }
             else
             {
-                using HatchBrush hb3 = new HatchBrush(HatchStyle.ForwardDiagonal, ColorLeftNameChanged, e.Node.IsSelected ? e.Appearance.BackColor : this.treeCompare.BackColor);
+                using HatchBrush hatchBrush = new HatchBrush(HatchStyle.ForwardDiagonal, ColorLeftNameChanged, e.Node.IsSelected ? e.Appearance.BackColor : this.treeCompare.BackColor);
                 var rect = (e.Column == this.nameColumnLeft) ? new Rectangle(0, e.Bounds.Top, nameColumnLeft.Width, e.Bounds.Height) : e.Bounds;
-                e.Cache.FillRectangle(hb3, rect);
+                e.Cache.FillRectangle(hatchBrush, rect);
             }
             e.Handled = true;
         }
@@ -1013,7 +1012,7 @@ namespace PbiExplorer.UI.Views
         static ReportCompareObject FilterCompareObjectChildren(ReportCompareObject node,
                                                                DifferenceTypes[] differenceTypesToRemove, string[] propertiesToRemove, bool showPropertiesWithoutChange)
         {
-            var newNode = (ReportCompareObject)node.CloneWithoutChildren();
+            var newNode = node.CloneWithoutChildren();
             foreach (var child in node.Properties.Where(p => { if (showPropertiesWithoutChange || p.Difference != DifferenceTypes.Existing) return !differenceTypesToRemove.Contains(p.Difference) && !propertiesToRemove.Contains(p.Name); else return false; }))
             {
                 newNode.AddProperty(child);
@@ -1023,13 +1022,13 @@ namespace PbiExplorer.UI.Views
                 var filteredChild = FilterCompareObjectChildren(child, differenceTypesToRemove, propertiesToRemove, showPropertiesWithoutChange);
                 if (filteredChild != default(ReportCompareObject))
                 {
-                    newNode.AddChildNode(filteredChild as ReportCompareObject);
+                    newNode.AddChildNode(filteredChild);
                 }
             }
 
             if ((newNode.ChildObjects.Any() || newNode.Properties.Any()) && !differenceTypesToRemove.Contains(newNode.Difference))
             {
-                return (newNode as ReportCompareObject);
+                return newNode;
             }
 
             return default;

@@ -1,6 +1,6 @@
 // Stands in for DevExpress.Utils.VisualEffects (DevExpress WinForms): guides that mark their target
 // controls on the owner window while ShowGuides is on. A mark is a frame around the target, made of
-// four thin borderless windows; a click anywhere ends the guides.
+// four thin borderless windows; a click or key press anywhere ends the guides.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
