@@ -1,21 +1,10 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.Serialization;
-using System.Text;
-using Newtonsoft.Json.Linq;
 using GaldeVel.ReportModel;
-using GaldeVel.ReportModel.ComponentModel;
-using GaldeVel.ReportModel.DataModel;
-using GaldeVel.ReportModel.Json;
-using GaldeVel.ReportModel.JsonV1;
 using GaldeVel.ReportModel.Models;
-using static GaldeVel.ReportModel.Models.Fill;
 
 namespace PbiExplorer.Shared.Services
 {
